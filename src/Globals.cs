@@ -17,6 +17,8 @@ namespace PDFill_PDF_Button_Word
 
         private static ApplicationFactory _factory;
 
+        private static ThisRibbonCollection _ThisRibbonCollection;
+
         private Globals()
         {
         }
