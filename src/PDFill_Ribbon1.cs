@@ -28,9 +28,11 @@ namespace PDFill_PDF_Button_Word
             registryKey.Close();
 
             // The registry values must be written before printing so the PDF printer can read
-            // them. This switches Word's active printer and leaves it switched.
+            // them. This switches Word's active printer, then switches it back.
+            string printer = Globals.AddIn_Word.Application.ActivePrinter;
             Globals.AddIn_Word.Application.ActivePrinter = "PDFill PDF&Image Writer";
             Globals.AddIn_Word.Application.ActiveDocument.PrintOut();
+            Globals.AddIn_Word.Application.ActivePrinter = printer;
 
         }
     }

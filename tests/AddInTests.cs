@@ -50,7 +50,9 @@ namespace Tests
             AssertSettings("known path", "known.docx");
 
             Application.Documents.Open(Path.Combine(Path.GetTempPath(), "no such folder", "draft.docx"));
+            Application.ActivePrinter = "Office printer";
             Assert.Equal("Printed draft.docx on PDFill PDF&Image Writer", Click(button));
+            Assert.Equal("Office printer", Application.ActivePrinter);
             AssertSettings("known path", "draft.docx");
 
             string folder = Directory.GetCurrentDirectory();
