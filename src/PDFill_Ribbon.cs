@@ -15,15 +15,14 @@ namespace PDFill_PDF_Button_Word
         private void PDFButton_Click(object sender, RibbonControlEventArgs e)
         {
             // This returns early when no document is open, so ActiveDocument is never read then.
-            int cnt = Globals.AddIn_Word.Application.Documents.Count;
-            if (cnt < 1) return;
+            if (Globals.AddIn_Word.Application.Documents.Count < 1) return;
 
             string path = Globals.AddIn_Word.Application.ActiveDocument.Path;
             string name = Globals.AddIn_Word.Application.ActiveDocument.Name;
             RegistryKey registryKey = Registry.CurrentUser.CreateSubKey("Software\\PriraVex\\Writer\\Settings");
             // An unsaved document has an empty Path, so the previous LastSavePath and FILENAME
             // values stay in place.
-            if (path.Length > 0 && System.IO.Directory.Exists(path)) registryKey.SetValue("LastSavePath", path);
+            if (path.Length > 0 && Directory.Exists(path)) registryKey.SetValue("LastSavePath", path);
             if (name.Length > 0) registryKey.SetValue("FILENAME", name);
             registryKey.Close();
 
